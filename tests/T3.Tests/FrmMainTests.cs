@@ -1,0 +1,33 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace T3.Tests
+{
+    public class FrmMainTests
+    {
+        [Fact]
+        public void MainOpensTheWindowTitledT3()
+        {
+            Form shown = null;
+            var ui = new Thread(() =>
+            {
+                Application.Idle += (s, e) =>
+                {
+                    if (shown != null || Application.OpenForms.Count == 0) return;
+                    shown = Application.OpenForms[0];
+                    shown.Close();
+                };
+                typeof(FrmMain).Assembly.EntryPoint.Invoke(null, null);
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(ui.Join(TimeSpan.FromSeconds(30)));
+            Assert.IsType<FrmMain>(shown);
+            Assert.Equal("T3驱动", shown.Text);
+        }
+    }
+}
