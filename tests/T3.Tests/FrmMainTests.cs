@@ -29,5 +29,19 @@ namespace T3.Tests
             Assert.IsType<FrmMain>(shown);
             Assert.Equal("T3驱动", shown.Text);
         }
+
+        [Fact]
+        public void Message1125BringsAHiddenMinimizedWindowBack()
+        {
+            using (var form = new FrmMain { WindowState = FormWindowState.Minimized })
+            {
+                Assert.False(form.Visible);
+                var m = Message.Create(form.Handle, 1125, IntPtr.Zero, (IntPtr)101);
+                typeof(FrmMain).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { m });
+                Assert.True(form.Visible);
+                Assert.Equal(FormWindowState.Normal, form.WindowState);
+            }
+        }
     }
 }
