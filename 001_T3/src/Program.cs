@@ -75,8 +75,7 @@ namespace T3
         /// otherwise, null.</returns>
         public static Process RunningInstance()
         {
-            // Any failure, such as being denied access to another process's main module, ends the
-            // search and returns null. That null lets this copy start normally.
+            // A failure to list the processes returns null, which lets this copy start normally.
             try
             {
                 // Get reference to the current process
@@ -93,12 +92,18 @@ namespace T3
                 {
                     if (process.Id == current.Id) continue;
 
+                    // A process whose main module cannot be read, such as one this user may not
+                    // open, is skipped so that the search goes on to the others.
+                    string fileName;
+                    try { fileName = process.MainModule.FileName; }
+                    catch (Exception) { continue; }
+
                     // Matching on the full executable path means a copy of the program started
                     // from another folder is not treated as a running instance. Slashes are
                     // normalised first because the assembly location can use forward slashes,
                     // while the module file name uses backslashes.
                     if (Assembly.GetExecutingAssembly().Location.Replace(
-                            "/", @"\") == process.MainModule.FileName)
+                            "/", @"\") == fileName)
                     {
                         return process;
                     }
